@@ -5,7 +5,6 @@ using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Audio;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
 #endregion
@@ -522,7 +521,7 @@ namespace DamasChinas
                 }
             }
             //Dibujar
-            ManejadorDeEstados.SpriteBatchComun.Begin(SpriteBlendMode.AlphaBlend);
+            ManejadorDeEstados.SpriteBatchComun.Begin(SpriteSortMode.Deferred, BlendState.AlphaBlend);
             //Dibujar tablero
             if (PasoAPaso && numCPUactivo != 0)
             {

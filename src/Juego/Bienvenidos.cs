@@ -1,7 +1,6 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Input;
 namespace DamasChinas
 {
@@ -38,7 +37,7 @@ namespace DamasChinas
         //----------------------------
         public void Draw(GameTime gameTime) //Dibujar
         {
-            ManejadorDeEstados.SpriteBatchComun.Begin(SpriteBlendMode.AlphaBlend);
+            ManejadorDeEstados.SpriteBatchComun.Begin(SpriteSortMode.Deferred, BlendState.AlphaBlend);
             if (gameTime.TotalGameTime.TotalMilliseconds <= 500)
                 ManejadorDeEstados.SpriteBatchComun.Draw(Textura[0], Vector2.Zero, Color.White);
             else

@@ -1,7 +1,6 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Media;
@@ -21,8 +20,6 @@ namespace DamasChinas
             graphics = new GraphicsDeviceManager(this);
             content = new ContentManager(Services);
             graphics.PreferMultiSampling = false; // Desactiva el antialias
-            graphics.MinimumPixelShaderProfile = ShaderProfile.PS_1_1;
-            graphics.MinimumVertexShaderProfile = ShaderProfile.VS_1_1;
             graphics.SynchronizeWithVerticalRetrace = false; // Desactiva la sincronizacion del retraso vertical
         }
         //********************************************

@@ -257,7 +257,7 @@ namespace DamasChinas
         // Dibujar el menu
         public void Draw(GameTime gameTime)
         {
-            ManejadorDeEstados.SpriteBatchComun.Begin(SpriteBlendMode.AlphaBlend);
+            ManejadorDeEstados.SpriteBatchComun.Begin(SpriteSortMode.Deferred, BlendState.AlphaBlend);
 
             // Dibujar Fondo
             if(SelecComenzar == false)
