@@ -516,6 +516,7 @@ namespace DamasChinas
                 TiempoEnMoverCPUFin = calcularSegundosActuales();
                 if (jActAnt != -1)
                 {
+                    TiempoCalculo[jActAnt - 1] = (TiempoEnMoverCPUFin - TiempoEnMoverCPUIni + 3600) % 3600;
                     TiempoCalculoTotal[jActAnt - 1] = TiempoCalculo[jActAnt - 1];
                     TiempoCalculoTotalFinal[jActAnt - 1] += TiempoCalculo[jActAnt - 1];
                 }
@@ -553,7 +554,6 @@ namespace DamasChinas
             //Dibujar los datos
             if (jActAnt != -1)
             {
-                TiempoCalculo[jActAnt - 1] = (TiempoEnMoverCPUFin - TiempoEnMoverCPUIni) % 3600;
                 ActivarContador = false;
             }
             for (int i = 0; i < numjugadores; i++)

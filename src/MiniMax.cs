@@ -420,6 +420,8 @@ namespace DamasChinas
                     }
                     else
                     {       
+                        //Cada jugador MIN marca sus fichas colocadas desde cero
+                        noPosColoc = new bool[10];
                         //Controla en base a su "boolean [10] boolColocada" cuales estan ya colocadas y las marca como colocadas en su "boolean [10] noPosColoc" respectivo
                         for (int j = 0; j < 10; j++)
                         {
@@ -429,13 +431,12 @@ namespace DamasChinas
                             }
                         }
 
+                        d = 0;
                         //Controla en base a su "boolean [10] noPosColoc" cuales estan sin colocar
                         for (int j = 0; j < 10; j++)
                         {
                             if (!noPosColoc[j])
                             {
-                                d = 0;
-
                                 //Una vez marcada la ficha en el array "noPosColoc" recorre todas las fichas del MIN. Luego toma los valores de las distancias de estas fichas y se calcula la distancia para esa ficha. Por ultimo las distancias de esta ficha se le suma a la Distancia Total para toda las fichas de tablero.
                                 for (int k = 0; k < 10; k++)
                                 {
@@ -448,23 +449,24 @@ namespace DamasChinas
                                     }
 
                                 }
-
-                                //Almacena la variable a la el valor de las distancias totales de los jugadores
-                                 V += d;
                             }
                         }
+
+                        //Controlar jugadores que han colocado todas las fichas
+                        if (tab.jugadores[jucomp - 1].colocadas == 10)
+                        {
+                            d = 0;
+                        }else{
+                            //Se le aplico una funcion adaptativa para los distintos numeros de fichas colocadas por los jugadores
+                            d = d * 100 / (10 - tab.jugadores[jucomp - 1].colocadas);  
+                        }
+
+                        //Almacena la variable a la el valor de las distancias totales de los jugadores
+                        V += d;
                     }
 
                     //Cambio de jugador
                     jucomp = proximoJug(jucomp);
-                }
-                //Controlar jugadores que han colocado todas las fichas
-                if (tab.jugadores[jucomp - 1].colocadas == 10)
-                {
-                    V = 0;
-                }else{
-                    //Se le aplico una funcion adaptativa para los distintos numeros de fichas colocadas por los jugadores
-                    V = V * 100 / (10 - tab.jugadores[jucomp - 1].colocadas);  
                 }
 
 
@@ -567,6 +569,8 @@ namespace DamasChinas
                         }
                     }
                 }else{
+                    //cada jugador MIN marca sus fichas colocadas desde cero
+                    PosMIN = new bool[10];
                     //crea vector bool de jugador MIN para comparar cuales estan colocadas
                     for (int j = 0; j < 10; j++)
                     {

@@ -36,7 +36,7 @@ namespace DamasChinas
             this.movimientos = 0;
             this.combomax = 0;
             this.colocadas = 0;
-            this.distanciaTotal = 129;
+            this.distanciaTotal = 120;
             this.colocada = new int[10];
             this.boolColocada = new bool[10];
             this.fichas = new ficha[10];
@@ -202,11 +202,11 @@ namespace DamasChinas
                     }
                 }
             }
-            int num1 = 0;
             for (int k = 0; k < 10; k++)
             {
                 if (!flag[k])
                 {
+                    int num1 = 0;
                     for (int l = 0; l < 10; l++)
                     {
                         if (!flag1[l])

@@ -4,6 +4,7 @@ namespace DamasChinas
     using Microsoft.Xna.Framework.Content;
     using Microsoft.Xna.Framework.Graphics;
     using System.Collections.Generic;
+    using System.Linq;
 
     static class ManejadorDeEstados
     {
@@ -51,7 +52,7 @@ namespace DamasChinas
         public static void Draw(GameTime gameTime, bool DibujarTodos)
         {
             if (DibujarTodos)
-                foreach (IEstadosDeJuego estado in Estados)
+                foreach (IEstadosDeJuego estado in Estados.Reverse()) // del fondo a la cima: el activo queda encima
                     estado.Draw(gameTime);
             else
                 Estados.Peek().Draw(gameTime);

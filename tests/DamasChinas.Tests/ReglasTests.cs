@@ -1,4 +1,6 @@
 using System.Linq;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Content;
 using Xunit;
 
 namespace DamasChinas.Tests
@@ -98,6 +100,43 @@ namespace DamasChinas.Tests
         }
 
         [Fact]
+        public void LasHeuristicasDeTodosMidenACadaRivalConSusPropiasFichas()
+        {
+            var mesa = new tablero(3);
+            var minimax = new MiniMax(mesa, 1, 0);
+            // El rival 2 coloca su ficha 6; la ficha 6 del rival 3 sigue contando
+            Ayuda.Colocar(mesa, 2, 6, 59);
+            int h0 = minimax.fEstatica(mesa, 1, 1, 0), h2 = minimax.fEstatica(mesa, 1, 1, 2);
+            Ayuda.Colocar(mesa, 3, 6, 110);
+            Assert.True(minimax.fEstatica(mesa, 1, 1, 0) < h0);
+            Assert.True(minimax.fEstatica(mesa, 1, 1, 2) < h2);
+            // Cada rival se ajusta con sus colocadas: no importa quien acaba de mover
+            Assert.Equal(minimax.fEstatica(mesa, 1, 1, 0), minimax.fEstatica(mesa, 2, 1, 0));
+        }
+
+        // Estado que solo anota cuando se dibuja
+        class EstadoAnotado : IEstadosDeJuego
+        {
+            public static string dibujados = "";
+            string nombre;
+            public EstadoAnotado(string n) { nombre = n; }
+            public void Draw(GameTime gameTime) { dibujados += nombre; }
+            public void Update(GameTime gameTime) { }
+            public void LoadGraphicsContent(ContentManager Content) { }
+        }
+
+        [Fact]
+        public void DibujarTodosPintaDelFondoALaCima()
+        {
+            ManejadorDeEstados.AgregarEstado(new EstadoAnotado("fondo "), true);
+            ManejadorDeEstados.AgregarEstado(new EstadoAnotado("cima"), true);
+            ManejadorDeEstados.Draw(Ayuda.Tiempo(0), true);
+            ManejadorDeEstados.RemoverEstados();
+            ManejadorDeEstados.RemoverEstados();
+            Assert.Equal("fondo cima", EstadoAnotado.dibujados);
+        }
+
+        [Fact]
         public void UnJugadorMaxTerminadoValeElMaximoEnLasSeisHeuristicas()
         {
             var mesa = new tablero(3);
@@ -113,10 +152,10 @@ namespace DamasChinas.Tests
             var mesa = new tablero(3);
             Jugador j1 = mesa.jugadores[0];
             j1.calcularDistanciaTotal();
-            Assert.Equal(129, j1.distanciaTotal);
+            Assert.Equal(120, j1.distanciaTotal);   // cada ficha suma su media, no la de las anteriores
             Ayuda.Colocar(mesa, 1, 7, 62);
             j1.calcularDistanciaTotal();
-            Assert.Equal(128, j1.distanciaTotal);
+            Assert.Equal(119, j1.distanciaTotal);
             for (int i = 0; i < 9; i++)
                 Ayuda.Colocar(mesa, 1, i, 30 + i);
             j1.calcularDistanciaTotal();

@@ -83,7 +83,7 @@ namespace DamasChinas.Tests
             Assert.Equal(1, j1.movimientos);
             Assert.Equal(7, j1.ultimaCasilla);
             Assert.Equal(7, j1.ultimaFicha);
-            Assert.Equal(128, j1.distanciaTotal);
+            Assert.Equal(119, j1.distanciaTotal);
             Assert.Equal(2, juego.jAct);
 
             // Una casilla a la que no llega: la ficha vuelve y el turno sigue
@@ -114,6 +114,10 @@ namespace DamasChinas.Tests
             Assert.False(juego.mesa.casillas[esperado.posAnterior].ocupado);
             Assert.Equal(1, cpu.movimientos);
             Assert.Equal(2, juego.jAct);
+            // El cuadro siguiente muestra y suma el tiempo de este movimiento
+            juego.Draw(Ayuda.Tiempo(0));
+            Assert.Equal(juego.TiempoCalculo[0], juego.TiempoCalculoTotal[0]);
+            Assert.Equal(juego.TiempoCalculo[0], juego.TiempoCalculoTotalFinal[0]);
         }
 
         [Fact]

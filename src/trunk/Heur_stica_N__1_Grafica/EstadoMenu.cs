@@ -177,6 +177,10 @@ namespace DamasChinas
                 PasoAPaso = !PasoAPaso;
                 cambioCheck2 = false;
             }
+            else if (Game1.EstadoRaton.LeftButton == ButtonState.Released)   // Se solto fuera de la casilla
+            {
+                cambioCheck2 = false;
+            }
 
             // Cambiar Controles de los CPU
             for (int i = 0; i < 6; i++)
@@ -190,6 +194,10 @@ namespace DamasChinas
                     esCPU[i] = !esCPU[i];
                     cambioCheck = false;
                 }
+            }
+            if (Game1.EstadoRaton.LeftButton == ButtonState.Released)   // Se solto fuera de las casillas
+            {
+                cambioCheck = false;
             }
 
             // Comenzar el Juego
