@@ -29,7 +29,7 @@ namespace DamasChinas
 
         public Texture2D fichaI;
 
-        public Jugador(int num)
+        public Jugador(int numjugador)
         {
             this.ultimaFicha = -1;
             this.ultimaCasilla = -1;
@@ -40,7 +40,7 @@ namespace DamasChinas
             this.colocada = new int[10];
             this.boolColocada = new bool[10];
             this.fichas = new ficha[10];
-            switch (num)
+            switch (numjugador)
             {
                 case 1:
                     this.puntoCentral = 30;
@@ -187,35 +187,35 @@ namespace DamasChinas
 
         public void calcularDistanciaTotal()
         {
-            bool[] flag = new bool[10];
-            bool[] flag1 = new bool[10];
+            bool[] fichaColocada = new bool[10];
+            bool[] destinoOcupado = new bool[10];
             this.distanciaTotal = 0;
             for (int i = 0; i < 10; i++)
             {
-                flag[i] = false;
+                fichaColocada[i] = false;
                 for (int j = 0; j < 10; j++)
                 {
                     if (this.fichas[i].numcasilla == this.colocada[j])
                     {
-                        flag[i] = true;
-                        flag1[j] = true;
+                        fichaColocada[i] = true;
+                        destinoOcupado[j] = true;
                     }
                 }
             }
             for (int k = 0; k < 10; k++)
             {
-                if (!flag[k])
+                if (!fichaColocada[k])
                 {
-                    int num1 = 0;
+                    int distanciaFicha = 0;
                     for (int l = 0; l < 10; l++)
                     {
-                        if (!flag1[l])
+                        if (!destinoOcupado[l])
                         {
-                            num1 = num1 + Estaticos.Distancia[this.fichas[k].numcasilla][this.colocada[l]];
+                            distanciaFicha = distanciaFicha + Estaticos.Distancia[this.fichas[k].numcasilla][this.colocada[l]];
                         }
                     }
-                    num1 = num1 / (10 - this.colocadas);
-                    this.distanciaTotal = this.distanciaTotal + num1;
+                    distanciaFicha = distanciaFicha / (10 - this.colocadas);
+                    this.distanciaTotal = this.distanciaTotal + distanciaFicha;
                 }
             }
         }
