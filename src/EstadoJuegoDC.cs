@@ -115,22 +115,22 @@ namespace DamasChinas
         //Colisiones para los botones
         public Boolean detectarColisionReiniciar()
         {
-            return (BReiniciar.Contains(new Vector3((float)Game1.EstadoRaton.X, (float)Game1.EstadoRaton.Y, 0)) ==
+            return (BReiniciar.Contains(new Vector3(Game1.EstadoRaton.X, Game1.EstadoRaton.Y, 0)) ==
                 (ContainmentType.Contains));
         }
         public Boolean detectarColisionMenu()
         {
-            return (BMenu.Contains(new Vector3((float)Game1.EstadoRaton.X, (float)Game1.EstadoRaton.Y, 0)) ==
+            return (BMenu.Contains(new Vector3(Game1.EstadoRaton.X, Game1.EstadoRaton.Y, 0)) ==
                 (ContainmentType.Contains));
         }
         public Boolean detectarColisionSalir()
         {
-            return (BSalir.Contains(new Vector3((float)Game1.EstadoRaton.X, (float)Game1.EstadoRaton.Y, 0)) ==
+            return (BSalir.Contains(new Vector3(Game1.EstadoRaton.X, Game1.EstadoRaton.Y, 0)) ==
                 (ContainmentType.Contains));
         }
         public bool detectarColisionPasoSiguiente()
         {
-            return (BPasoSiguiente.Contains(new Vector3((float)Game1.EstadoRaton.X, (float)Game1.EstadoRaton.Y, 0)) ==
+            return (BPasoSiguiente.Contains(new Vector3(Game1.EstadoRaton.X, Game1.EstadoRaton.Y, 0)) ==
                     (ContainmentType.Contains));
         }
         //Método que detecta el clic del ráton y la selección de las fichas
