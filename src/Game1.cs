@@ -32,12 +32,12 @@ namespace DamasChinas
             Window.Title = "Damas Chinas 2D";
             graphics.ApplyChanges();
 
-            ManejadorDeEstados.CambioElEstado += new ManejadorDeEstados.ManejadorCamioDeEstado(CambioElEstadoDelJUego);
-            ManejadorDeEstados.Inicialize(graphics, this);
+            ManejadorDeEstados.CambioElEstado += new ManejadorDeEstados.ManejadorCambioDeEstado(CambioElEstadoDelJuego);
+            ManejadorDeEstados.Initialize(graphics, this);
             ManejadorDeEstados.AgregarEstado(new EstadoBienvenidos(), true);
             base.Initialize();
         }
-        private void CambioElEstadoDelJUego() // Se ejecuta en cada CambioDeEstado de la clase ManejadorDeEstados
+        private void CambioElEstadoDelJuego() // Se ejecuta en cada CambioDeEstado de la clase ManejadorDeEstados
         {
             LoadContent();
         }

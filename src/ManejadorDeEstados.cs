@@ -16,11 +16,11 @@ namespace DamasChinas
         
         public static Game Juego;
 
-        public delegate void ManejadorCamioDeEstado();
+        public delegate void ManejadorCambioDeEstado();
 
-        public static event ManejadorCamioDeEstado CambioElEstado;
+        public static event ManejadorCambioDeEstado CambioElEstado;
 
-        public static void Inicialize(GraphicsDeviceManager Device, Game _Juego)
+        public static void Initialize(GraphicsDeviceManager Device, Game _Juego)
         {
             SpriteBatchComun = new SpriteBatch(Device.GraphicsDevice);
             Juego = _Juego;
