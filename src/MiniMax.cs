@@ -662,9 +662,6 @@ namespace DamasChinas
 
             //variable auxiliar para acortar el proceso de calculo de distancia de cada ficha al punto central
             int a;
-            
-            bool[] PosMAX = new bool[10];
-            bool[] PosMIN = new bool[10];
 
 
             //Si jugador tiene todas las fichas colocadas y es MAX
